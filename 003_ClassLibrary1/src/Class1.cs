@@ -1,0 +1,6 @@
+namespace ClassLibrary1
+{
+    public class Class1
+    {
+    }
+}
