@@ -4,7 +4,7 @@ namespace WcfService1
     {
         public string GetName()
         {
-            return string.Format("Honda");
+            return "Honda";
         }
         public Car GetDataUsingDataContract(Car composite)
         {
